@@ -1,0 +1,6 @@
+namespace OpenGL
+{
+	public static partial class Gl
+	{
+	}
+}
