@@ -289,10 +289,10 @@ namespace OpenGL
 		public static FramebufferAttachmentParameterName FRAMEBUFFER_ATTACHMENT_TEXTURE_BASE_VIEW_INDEX_OVR => _FRAMEBUFFER_ATTACHMENT_TEXTURE_BASE_VIEW_INDEX_OVR;
 
 		/// <summary>
-		/// Looks for a public static field of this type whose val equals this one and prints that
-		/// field's name without its first character. With no match it prints the type name and the
-		/// value in uppercase hex, without leading zeros. For example, 0x9630 with no match gives
-		/// "FramebufferAttachmentParameterName[9630]", and 0 gives
+		/// Looks for an internal static field of this type whose val equals this one and prints
+		/// that field's name without its first character, so 0x9630 gives
+		/// "FRAMEBUFFER_ATTACHMENT_TEXTURE_NUM_VIEWS_OVR". With no match it prints the type name and
+		/// the value in uppercase hex, without leading zeros, and 0 gives
 		/// "FramebufferAttachmentParameterName[NONE]".
 		/// </summary>
 		public override string ToString()
@@ -303,7 +303,7 @@ namespace OpenGL
 			uint thisVal = val;
 			// Each candidate field is read with GetValue(null), which works only because the
 			// fields are static. The cast assumes every field returned has this struct's type.
-			var field = typeof(FramebufferAttachmentParameterName).GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static).FirstOrDefault(a => ((FramebufferAttachmentParameterName)a.GetValue(null)).val == thisVal);
+			var field = typeof(FramebufferAttachmentParameterName).GetFields(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).FirstOrDefault(a => ((FramebufferAttachmentParameterName)a.GetValue(null)).val == thisVal);
 			// Substring(1) assumes a one-character prefix on the field name, as in the
 			// underscore-prefixed fields above.
 			hString = field == null ? $"FramebufferAttachmentParameterName[{(val == 0 ? "NONE" : val.ToString("X"))}]" : field.Name.Substring(1);

@@ -72,7 +72,7 @@ namespace OpenGL
 		public static FramebufferParameterName FRAMEBUFFER_DEFAULT_FIXED_SAMPLE_LOCATIONS => _FRAMEBUFFER_DEFAULT_FIXED_SAMPLE_LOCATIONS;
 
 		/// <summary>
-		/// Prints the name of a public static field with the same val, or
+		/// Prints the name of a named static field with the same val, or
 		/// "FramebufferParameterName[hex]" otherwise. Zero prints as
 		/// "FramebufferParameterName[NONE]".
 		/// </summary>
@@ -81,7 +81,7 @@ namespace OpenGL
 			string hString= "";
 			// Local copy needed because a lambda in a struct cannot capture this.
 			uint thisVal = val;
-			var field = typeof(FramebufferParameterName).GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static).FirstOrDefault(a => ((FramebufferParameterName)a.GetValue(null)).val == thisVal);
+			var field = typeof(FramebufferParameterName).GetFields(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).FirstOrDefault(a => ((FramebufferParameterName)a.GetValue(null)).val == thisVal);
 			hString = field == null ? $"FramebufferParameterName[{(val == 0 ? "NONE" : val.ToString("X"))}]" : field.Name.Substring(1);
 			return hString;
 		}

@@ -91,15 +91,15 @@ namespace OpenGL
 		public static FramebufferStatus FRAMEBUFFER_INCOMPLETE_LAYER_TARGETS => _FRAMEBUFFER_INCOMPLETE_LAYER_TARGETS;
 
 		/// <summary>
-		/// An unknown code prints as "FramebufferStatus[hex]". For example, 0x8CD5 with no matching
-		/// public field gives "FramebufferStatus[8CD5]", and zero gives "FramebufferStatus[NONE]".
+		/// A named code prints its name, so 0x8CD5 gives "FRAMEBUFFER_COMPLETE". An unknown code
+		/// prints as "FramebufferStatus[hex]", and zero gives "FramebufferStatus[NONE]".
 		/// </summary>
 		public override string ToString()
 		{
 			string hString= "";
 			// Local copy needed because a lambda in a struct cannot capture this.
 			uint thisVal = val;
-			var field = typeof(FramebufferStatus).GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static).FirstOrDefault(a => ((FramebufferStatus)a.GetValue(null)).val == thisVal);
+			var field = typeof(FramebufferStatus).GetFields(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).FirstOrDefault(a => ((FramebufferStatus)a.GetValue(null)).val == thisVal);
 			hString = field == null ? $"FramebufferStatus[{(val == 0 ? "NONE" : val.ToString("X"))}]" : field.Name.Substring(1);
 			return hString;
 		}

@@ -54,15 +54,15 @@ namespace OpenGL
 		public static FramebufferTarget FRAMEBUFFER_OES => _FRAMEBUFFER_OES;
 
 		/// <summary>
-		/// With no matching public field, this prints "FramebufferTarget[hex]", for example
-		/// "FramebufferTarget[8D40]"; zero prints "FramebufferTarget[NONE]".
+		/// A named code prints its name, 0x8D40 as "FRAMEBUFFER"; with no matching named field this
+		/// prints "FramebufferTarget[hex]", and zero prints "FramebufferTarget[NONE]".
 		/// </summary>
 		public override string ToString()
 		{
 			string hString= "";
 			// Local copy needed because a lambda in a struct cannot capture this.
 			uint thisVal = val;
-			var field = typeof(FramebufferTarget).GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static).FirstOrDefault(a => ((FramebufferTarget)a.GetValue(null)).val == thisVal);
+			var field = typeof(FramebufferTarget).GetFields(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).FirstOrDefault(a => ((FramebufferTarget)a.GetValue(null)).val == thisVal);
 			hString = field == null ? $"FramebufferTarget[{(val == 0 ? "NONE" : val.ToString("X"))}]" : field.Name.Substring(1);
 			return hString;
 		}

@@ -41,15 +41,15 @@ namespace OpenGL
 		public static FrontFaceDirection CCW => _CCW;
 
 		/// <summary>
-		/// Hex is printed without leading zeros, so 0x900 with no matching public field prints
-		/// "FrontFaceDirection[900]".
+		/// Prints the name of the named constant with an equal val, so 0x900 prints "CW"; any other
+		/// code prints in hex without leading zeros, for example "FrontFaceDirection[902]".
 		/// </summary>
 		public override string ToString()
 		{
 			string hString= "";
 			// Local copy needed because a lambda in a struct cannot capture this.
 			uint thisVal = val;
-			var field = typeof(FrontFaceDirection).GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static).FirstOrDefault(a => ((FrontFaceDirection)a.GetValue(null)).val == thisVal);
+			var field = typeof(FrontFaceDirection).GetFields(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).FirstOrDefault(a => ((FrontFaceDirection)a.GetValue(null)).val == thisVal);
 			hString = field == null ? $"FrontFaceDirection[{(val == 0 ? "NONE" : val.ToString("X"))}]" : field.Name.Substring(1);
 			return hString;
 		}

@@ -108,16 +108,16 @@ namespace OpenGL
 		public static GetFramebufferParameter FRAMEBUFFER_DEFAULT_FIXED_SAMPLE_LOCATIONS => _FRAMEBUFFER_DEFAULT_FIXED_SAMPLE_LOCATIONS;
 
 		/// <summary>
-		/// Prints the name of a public static field with an equal val, or
-		/// "GetFramebufferParameter[hex]" otherwise. For example, 0xC32 with no match gives
-		/// "GetFramebufferParameter[C32]", and zero gives "GetFramebufferParameter[NONE]".
+		/// Prints the name of a named static field with an equal val, or
+		/// "GetFramebufferParameter[hex]" otherwise. For example, 0xC32 gives "DOUBLEBUFFER", and
+		/// zero gives "GetFramebufferParameter[NONE]".
 		/// </summary>
 		public override string ToString()
 		{
 			string hString= "";
 			// Local copy needed because a lambda in a struct cannot capture this.
 			uint thisVal = val;
-			var field = typeof(GetFramebufferParameter).GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static).FirstOrDefault(a => ((GetFramebufferParameter)a.GetValue(null)).val == thisVal);
+			var field = typeof(GetFramebufferParameter).GetFields(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).FirstOrDefault(a => ((GetFramebufferParameter)a.GetValue(null)).val == thisVal);
 			hString = field == null ? $"GetFramebufferParameter[{(val == 0 ? "NONE" : val.ToString("X"))}]" : field.Name.Substring(1);
 			return hString;
 		}

@@ -51,7 +51,7 @@ namespace OpenGL
 
 		/// <summary>
 		/// Equality goes by the numeric value alone, so an instance built with new
-		/// InternalFormatPName(0x80B9) equals SAMPLES. Equals and GetHashCode are not overridden
+		/// InternalFormatPName(0x80A9) equals SAMPLES. Equals and GetHashCode are not overridden
 		/// here, so they keep the default struct behaviour.
 		/// </summary>
 		public static bool operator ==(InternalFormatPName a, InternalFormatPName b)
@@ -73,7 +73,7 @@ namespace OpenGL
 		/// them. ToString finds names by reading these fields and stripping the first character, so
 		/// each one must keep the single leading underscore and be static and non-public.
 		/// </summary>
-		internal static InternalFormatPName _SAMPLES = new InternalFormatPName(0x80B9);
+		internal static InternalFormatPName _SAMPLES = new InternalFormatPName(0x80A9);
 		internal static InternalFormatPName _GENERATE_MIPMAP = new InternalFormatPName(0x8191);
 		internal static InternalFormatPName _INTERNALFORMAT_SUPPORTED = new InternalFormatPName(0x826F);
 		internal static InternalFormatPName _INTERNALFORMAT_PREFERRED = new InternalFormatPName(0x8270);

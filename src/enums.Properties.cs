@@ -6,7 +6,7 @@ namespace OpenGL
 	public partial struct InternalFormatPName
 	{
 		/// <summary>
-		/// Value: 0x80B9
+		/// Value: 0x80A9
 		/// <para>
 		/// GetFramebufferParameter, GetRenderbufferParameterName 
 		/// </para>
