@@ -20,11 +20,11 @@ namespace OpenGL {
 		public void chc() {}
 		public void chd() {}
 		/// <summary>
-		/// The no-op call comes before the field assignment. A struct constructor must assign every
-		/// field before it calls an instance method, and val is the only field, so moving the call
-		/// first would not compile if the struct gained another field.
+		/// The no-op call comes after the field assignment. A struct constructor must assign every
+		/// field before it calls an instance method, so any field added later must also be assigned
+		/// before the call.
 		/// </summary>
-		public EnableCap(uint val) { this.chc(); this.val = val; }
+		public EnableCap(uint val) { this.val = val; this.chc(); }
 		
 		
 		
