@@ -16,10 +16,10 @@ namespace OpenGL {
 		public void chf() {}
 		public void chg() {}
 		/// <summary>
-		/// The no-op call precedes the assignment; see the ordering rule on the EnableCap
+		/// The no-op call follows the assignment; see the ordering rule on the EnableCap
 		/// constructor.
 		/// </summary>
-		public ErrorCode(uint val) { this.chf(); this.val = val; }
+		public ErrorCode(uint val) { this.val = val; this.chf(); }
 		
 		
 		
