@@ -6,9 +6,9 @@ namespace OpenGL
 	public struct Mtr2x2f
 	{
 		public float val00, val01, val10, val11;
-		public void dpr() { }
+		public void Init() { }
 		/// <summary>Takes the elements row by row.</summary>
-		public Mtr2x2f(float t1, float t2, float t3, float t4) : this() { dpr(); val00 = t1; val01 = t2; val10 = t3; val11 = t4; }
+		public Mtr2x2f(float t1, float t2, float t3, float t4) : this() { Init(); val00 = t1; val01 = t2; val10 = t3; val11 = t4; }
 	}
 
 	/// <summary>
@@ -17,9 +17,9 @@ namespace OpenGL
 	public struct Mtr2x3f
 	{
 		public float val00, val01, val02, val10, val11, val12;
-		public void drz() { }
+		public void Init() { }
 		/// <summary>Takes the elements row by row.</summary>
-		public Mtr2x3f(float t1, float t2, float t3, float t4, float t5, float t6) : this() { drz(); val00 = t1; val01 = t2; val02 = t3; val10 = t4; val11 = t5; val12 = t6; }
+		public Mtr2x3f(float t1, float t2, float t3, float t4, float t5, float t6) : this() { Init(); val00 = t1; val01 = t2; val02 = t3; val10 = t4; val11 = t5; val12 = t6; }
 	}
 
 	/// <summary>
@@ -28,9 +28,9 @@ namespace OpenGL
 	public struct Mtr2x4f
 	{
 		public float val00, val01, val02, val03, val10, val11, val12, val13;
-		public void dtj() { }
+		public void Init() { }
 		/// <summary>Takes the elements row by row.</summary>
-		public Mtr2x4f(float t1, float t2, float t3, float t4, float t5, float t6, float t7, float t8) : this() { dtj(); val00 = t1; val01 = t2; val02 = t3; val03 = t4; val10 = t5; val11 = t6; val12 = t7; val13 = t8; }
+		public Mtr2x4f(float t1, float t2, float t3, float t4, float t5, float t6, float t7, float t8) : this() { Init(); val00 = t1; val01 = t2; val02 = t3; val03 = t4; val10 = t5; val11 = t6; val12 = t7; val13 = t8; }
 	}
 
 	/// <summary>
@@ -39,9 +39,9 @@ namespace OpenGL
 	public struct Mtr3x2f
 	{
 		public float val00, val01, val10, val11, val20, val21;
-		public void dsr() { }
+		public void Init() { }
 		/// <summary>Takes the elements row by row.</summary>
-		public Mtr3x2f(float t1, float t2, float t3, float t4, float t5, float t6) : this() { dsr(); val00 = t1; val01 = t2; val10 = t3; val11 = t4; val20 = t5; val21 = t6; }
+		public Mtr3x2f(float t1, float t2, float t3, float t4, float t5, float t6) : this() { Init(); val00 = t1; val01 = t2; val10 = t3; val11 = t4; val20 = t5; val21 = t6; }
 	}
 
 	/// <summary>
@@ -50,9 +50,9 @@ namespace OpenGL
 	public struct Mtr3x3f
 	{
 		public float val00, val01, val02, val10, val11, val12, val20, val21, val22;
-		public void dqg() { }
+		public void Init() { }
 		/// <summary>Takes the elements row by row.</summary>
-		public Mtr3x3f(float t1, float t2, float t3, float t4, float t5, float t6, float t7, float t8, float t9) : this() { dqg(); val00 = t1; val01 = t2; val02 = t3; val10 = t4; val11 = t5; val12 = t6; val20 = t7; val21 = t8; val22 = t9; }
+		public Mtr3x3f(float t1, float t2, float t3, float t4, float t5, float t6, float t7, float t8, float t9) : this() { Init(); val00 = t1; val01 = t2; val02 = t3; val10 = t4; val11 = t5; val12 = t6; val20 = t7; val21 = t8; val22 = t9; }
 	}
 
 	/// <summary>
@@ -61,9 +61,9 @@ namespace OpenGL
 	public struct Mtr3x4f
 	{
 		public float val00, val01, val02, val03, val10, val11, val12, val13, val20, val21, val22, val23;
-		public void dux() { }
+		public void Init() { }
 		/// <summary>Takes the elements row by row.</summary>
-		public Mtr3x4f(float t1, float t2, float t3, float t4, float t5, float t6, float t7, float t8, float t9, float t10, float t11, float t12) : this() { dux(); val00 = t1; val01 = t2; val02 = t3; val03 = t4; val10 = t5; val11 = t6; val12 = t7; val13 = t8; val20 = t9; val21 = t10; val22 = t11; val23 = t12; }
+		public Mtr3x4f(float t1, float t2, float t3, float t4, float t5, float t6, float t7, float t8, float t9, float t10, float t11, float t12) : this() { Init(); val00 = t1; val01 = t2; val02 = t3; val03 = t4; val10 = t5; val11 = t6; val12 = t7; val13 = t8; val20 = t9; val21 = t10; val22 = t11; val23 = t12; }
 	}
 
 	/// <summary>
@@ -72,9 +72,9 @@ namespace OpenGL
 	public struct Mtr4x2f
 	{
 		public float val00, val01, val10, val11, val20, val21, val30, val31;
-		public void due() { }
+		public void Init() { }
 		/// <summary>Takes the elements row by row.</summary>
-		public Mtr4x2f(float t1, float t2, float t3, float t4, float t5, float t6, float t7, float t8) : this() { due(); val00 = t1; val01 = t2; val10 = t3; val11 = t4; val20 = t5; val21 = t6; val30 = t7; val31 = t8; }
+		public Mtr4x2f(float t1, float t2, float t3, float t4, float t5, float t6, float t7, float t8) : this() { Init(); val00 = t1; val01 = t2; val10 = t3; val11 = t4; val20 = t5; val21 = t6; val30 = t7; val31 = t8; }
 	}
 
 	/// <summary>
@@ -83,9 +83,9 @@ namespace OpenGL
 	public struct Mtr4x3f
 	{
 		public float val00, val01, val02, val10, val11, val12, val20, val21, val22, val30, val31, val32;
-		public void dvu() { }
+		public void Init() { }
 		/// <summary>Takes the elements row by row.</summary>
-		public Mtr4x3f(float t1, float t2, float t3, float t4, float t5, float t6, float t7, float t8, float t9, float t10, float t11, float t12) : this() { dvu(); val00 = t1; val01 = t2; val02 = t3; val10 = t4; val11 = t5; val12 = t6; val20 = t7; val21 = t8; val22 = t9; val30 = t10; val31 = t11; val32 = t12; }
+		public Mtr4x3f(float t1, float t2, float t3, float t4, float t5, float t6, float t7, float t8, float t9, float t10, float t11, float t12) : this() { Init(); val00 = t1; val01 = t2; val02 = t3; val10 = t4; val11 = t5; val12 = t6; val20 = t7; val21 = t8; val22 = t9; val30 = t10; val31 = t11; val32 = t12; }
 	}
 
 	/// <summary>
@@ -94,9 +94,9 @@ namespace OpenGL
 	public struct Mtr4x4f
 	{
 		public float val00, val01, val02, val03, val10, val11, val12, val13, val20, val21, val22, val23, val30, val31, val32, val33;
-		public void dra() { }
+		public void Init() { }
 		/// <summary>Takes the elements row by row.</summary>
-		public Mtr4x4f(float t1, float t2, float t3, float t4, float t5, float t6, float t7, float t8, float t9, float t10, float t11, float t12, float t13, float t14, float t15, float t16) : this() { dra(); val00 = t1; val01 = t2; val02 = t3; val03 = t4; val10 = t5; val11 = t6; val12 = t7; val13 = t8; val20 = t9; val21 = t10; val22 = t11; val23 = t12; val30 = t13; val31 = t14; val32 = t15; val33 = t16; }
+		public Mtr4x4f(float t1, float t2, float t3, float t4, float t5, float t6, float t7, float t8, float t9, float t10, float t11, float t12, float t13, float t14, float t15, float t16) : this() { Init(); val00 = t1; val01 = t2; val02 = t3; val03 = t4; val10 = t5; val11 = t6; val12 = t7; val13 = t8; val20 = t9; val21 = t10; val22 = t11; val23 = t12; val30 = t13; val31 = t14; val32 = t15; val33 = t16; }
 	}
 
 	/// <summary>
@@ -105,9 +105,9 @@ namespace OpenGL
 	public struct Mtr2x2d
 	{
 		public double val00, val01, val10, val11;
-		public void dwq() { }
+		public void Init() { }
 		/// <summary>Takes the elements row by row.</summary>
-		public Mtr2x2d(double t1, double t2, double t3, double t4) : this() { dwq(); val00 = t1; val01 = t2; val10 = t3; val11 = t4; }
+		public Mtr2x2d(double t1, double t2, double t3, double t4) : this() { Init(); val00 = t1; val01 = t2; val10 = t3; val11 = t4; }
 	}
 
 	/// <summary>
@@ -116,9 +116,9 @@ namespace OpenGL
 	public struct Mtr2x3d
 	{
 		public double val00, val01, val02, val10, val11, val12;
-		public void dyy() { }
+		public void Init() { }
 		/// <summary>Takes the elements row by row.</summary>
-		public Mtr2x3d(double t1, double t2, double t3, double t4, double t5, double t6) : this() { dyy(); val00 = t1; val01 = t2; val02 = t3; val10 = t4; val11 = t5; val12 = t6; }
+		public Mtr2x3d(double t1, double t2, double t3, double t4, double t5, double t6) : this() { Init(); val00 = t1; val01 = t2; val02 = t3; val10 = t4; val11 = t5; val12 = t6; }
 	}
 
 	/// <summary>
@@ -127,9 +127,9 @@ namespace OpenGL
 	public struct Mtr2x4d
 	{
 		public double val00, val01, val02, val03, val10, val11, val12, val13;
-		public void eah() { }
+		public void Init() { }
 		/// <summary>Takes the elements row by row.</summary>
-		public Mtr2x4d(double t1, double t2, double t3, double t4, double t5, double t6, double t7, double t8) : this() { eah(); val00 = t1; val01 = t2; val02 = t3; val03 = t4; val10 = t5; val11 = t6; val12 = t7; val13 = t8; }
+		public Mtr2x4d(double t1, double t2, double t3, double t4, double t5, double t6, double t7, double t8) : this() { Init(); val00 = t1; val01 = t2; val02 = t3; val03 = t4; val10 = t5; val11 = t6; val12 = t7; val13 = t8; }
 	}
 
 	/// <summary>
@@ -138,9 +138,9 @@ namespace OpenGL
 	public struct Mtr3x2d
 	{
 		public double val00, val01, val10, val11, val20, val21;
-		public void dzq() { }
+		public void Init() { }
 		/// <summary>Takes the elements row by row.</summary>
-		public Mtr3x2d(double t1, double t2, double t3, double t4, double t5, double t6) : this() { dzq(); val00 = t1; val01 = t2; val10 = t3; val11 = t4; val20 = t5; val21 = t6; }
+		public Mtr3x2d(double t1, double t2, double t3, double t4, double t5, double t6) : this() { Init(); val00 = t1; val01 = t2; val10 = t3; val11 = t4; val20 = t5; val21 = t6; }
 	}
 
 	/// <summary>
@@ -149,9 +149,9 @@ namespace OpenGL
 	public struct Mtr3x3d
 	{
 		public double val00, val01, val02, val10, val11, val12, val20, val21, val22;
-		public void dxf() { }
+		public void Init() { }
 		/// <summary>Takes the elements row by row.</summary>
-		public Mtr3x3d(double t1, double t2, double t3, double t4, double t5, double t6, double t7, double t8, double t9) : this() { dxf(); val00 = t1; val01 = t2; val02 = t3; val10 = t4; val11 = t5; val12 = t6; val20 = t7; val21 = t8; val22 = t9; }
+		public Mtr3x3d(double t1, double t2, double t3, double t4, double t5, double t6, double t7, double t8, double t9) : this() { Init(); val00 = t1; val01 = t2; val02 = t3; val10 = t4; val11 = t5; val12 = t6; val20 = t7; val21 = t8; val22 = t9; }
 	}
 
 	/// <summary>
@@ -160,9 +160,9 @@ namespace OpenGL
 	public struct Mtr3x4d
 	{
 		public double val00, val01, val02, val03, val10, val11, val12, val13, val20, val21, val22, val23;
-		public void ebv() { }
+		public void Init() { }
 		/// <summary>Takes the elements row by row.</summary>
-		public Mtr3x4d(double t1, double t2, double t3, double t4, double t5, double t6, double t7, double t8, double t9, double t10, double t11, double t12) : this() { ebv(); val00 = t1; val01 = t2; val02 = t3; val03 = t4; val10 = t5; val11 = t6; val12 = t7; val13 = t8; val20 = t9; val21 = t10; val22 = t11; val23 = t12; }
+		public Mtr3x4d(double t1, double t2, double t3, double t4, double t5, double t6, double t7, double t8, double t9, double t10, double t11, double t12) : this() { Init(); val00 = t1; val01 = t2; val02 = t3; val03 = t4; val10 = t5; val11 = t6; val12 = t7; val13 = t8; val20 = t9; val21 = t10; val22 = t11; val23 = t12; }
 	}
 
 	/// <summary>
@@ -171,9 +171,9 @@ namespace OpenGL
 	public struct Mtr4x2d
 	{
 		public double val00, val01, val10, val11, val20, val21, val30, val31;
-		public void ebc() { }
+		public void Init() { }
 		/// <summary>Takes the elements row by row.</summary>
-		public Mtr4x2d(double t1, double t2, double t3, double t4, double t5, double t6, double t7, double t8) : this() { ebc(); val00 = t1; val01 = t2; val10 = t3; val11 = t4; val20 = t5; val21 = t6; val30 = t7; val31 = t8; }
+		public Mtr4x2d(double t1, double t2, double t3, double t4, double t5, double t6, double t7, double t8) : this() { Init(); val00 = t1; val01 = t2; val10 = t3; val11 = t4; val20 = t5; val21 = t6; val30 = t7; val31 = t8; }
 	}
 
 	/// <summary>
@@ -182,9 +182,9 @@ namespace OpenGL
 	public struct Mtr4x3d
 	{
 		public double val00, val01, val02, val10, val11, val12, val20, val21, val22, val30, val31, val32;
-		public void ecs() { }
+		public void Init() { }
 		/// <summary>Takes the elements row by row.</summary>
-		public Mtr4x3d(double t1, double t2, double t3, double t4, double t5, double t6, double t7, double t8, double t9, double t10, double t11, double t12) : this() { ecs(); val00 = t1; val01 = t2; val02 = t3; val10 = t4; val11 = t5; val12 = t6; val20 = t7; val21 = t8; val22 = t9; val30 = t10; val31 = t11; val32 = t12; }
+		public Mtr4x3d(double t1, double t2, double t3, double t4, double t5, double t6, double t7, double t8, double t9, double t10, double t11, double t12) : this() { Init(); val00 = t1; val01 = t2; val02 = t3; val10 = t4; val11 = t5; val12 = t6; val20 = t7; val21 = t8; val22 = t9; val30 = t10; val31 = t11; val32 = t12; }
 	}
 
 	/// <summary>
@@ -193,8 +193,8 @@ namespace OpenGL
 	public struct Mtr4x4d
 	{
 		public double val00, val01, val02, val03, val10, val11, val12, val13, val20, val21, val22, val23, val30, val31, val32, val33;
-		public void dxz() { }
+		public void Init() { }
 		/// <summary>Takes the elements row by row.</summary>
-		public Mtr4x4d(double t1, double t2, double t3, double t4, double t5, double t6, double t7, double t8, double t9, double t10, double t11, double t12, double t13, double t14, double t15, double t16) : this() { dxz(); val00 = t1; val01 = t2; val02 = t3; val03 = t4; val10 = t5; val11 = t6; val12 = t7; val13 = t8; val20 = t9; val21 = t10; val22 = t11; val23 = t12; val30 = t13; val31 = t14; val32 = t15; val33 = t16; }
+		public Mtr4x4d(double t1, double t2, double t3, double t4, double t5, double t6, double t7, double t8, double t9, double t10, double t11, double t12, double t13, double t14, double t15, double t16) : this() { Init(); val00 = t1; val01 = t2; val02 = t3; val03 = t4; val10 = t5; val11 = t6; val12 = t7; val13 = t8; val20 = t9; val21 = t10; val22 = t11; val23 = t12; val30 = t13; val31 = t14; val32 = t15; val33 = t16; }
 	}
 }

@@ -35,7 +35,7 @@ namespace OpenGL_implementation______
 	        var m = new OpenGL.Mtr2x2f();
 	        // This call runs on the fresh result before any element is written. Keep every element
 	        // assignment below after it, so the computed products are what the method returns.
-	        m.dpr();
+	        m.Init();
 	        // Terms are added in index order k = 0, 1, and so on. Floating-point addition is not
 	        // associative, so regrouping a sum can change its last bits. C# also allows float
 	        // arithmetic at higher intermediate precision, so the last bit may differ between
@@ -55,7 +55,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr2x3f Multiply(OpenGL.Mtr2x2f m1, OpenGL.Mtr2x3f m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr2x3f();
-	        m.drz();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11;
 	        m.val02 = m1.val00 * m2.val02 + m1.val01 * m2.val12;
@@ -72,7 +72,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr2x4f Multiply(OpenGL.Mtr2x2f m1, OpenGL.Mtr2x4f m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr2x4f();
-	        m.dtj();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11;
 	        m.val02 = m1.val00 * m2.val02 + m1.val01 * m2.val12;
@@ -92,7 +92,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr2x2f Multiply(OpenGL.Mtr2x2f m1, OpenGL.Mtr2x2d m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr2x2f();
-	        m.dpr();
+	        m.Init();
 	        // The cast happens once per element, after the whole sum is formed in double. For
 	        // example, 1f times 0.1 gives 0.1 in double, which is stored as 0.100000001490116. A
 	        // sum beyond float range, such as 3e38f times 2.0, becomes positive infinity here
@@ -111,7 +111,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr2x3f Multiply(OpenGL.Mtr2x2f m1, OpenGL.Mtr2x3d m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr2x3f();
-	        m.drz();
+	        m.Init();
 	        m.val00 = (float)(m1.val00 * m2.val00 + m1.val01 * m2.val10);
 	        m.val01 = (float)(m1.val00 * m2.val01 + m1.val01 * m2.val11);
 	        m.val02 = (float)(m1.val00 * m2.val02 + m1.val01 * m2.val12);
@@ -128,7 +128,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr2x4f Multiply(OpenGL.Mtr2x2f m1, OpenGL.Mtr2x4d m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr2x4f();
-	        m.dtj();
+	        m.Init();
 	        m.val00 = (float)(m1.val00 * m2.val00 + m1.val01 * m2.val10);
 	        m.val01 = (float)(m1.val00 * m2.val01 + m1.val01 * m2.val11);
 	        m.val02 = (float)(m1.val00 * m2.val02 + m1.val01 * m2.val12);
@@ -147,7 +147,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr3x3f Multiply(OpenGL.Mtr3x3f m1, OpenGL.Mtr3x3f m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr3x3f();
-	        m.dqg();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21;
 	        m.val02 = m1.val00 * m2.val02 + m1.val01 * m2.val12 + m1.val02 * m2.val22;
@@ -166,7 +166,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr3x2f Multiply(OpenGL.Mtr3x3f m1, OpenGL.Mtr3x2f m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr3x2f();
-	        m.dsr();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21;
 	        m.val10 = m1.val10 * m2.val00 + m1.val11 * m2.val10 + m1.val12 * m2.val20;
@@ -183,7 +183,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr3x4f Multiply(OpenGL.Mtr3x3f m1, OpenGL.Mtr3x4f m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr3x4f();
-	        m.dux();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21;
 	        m.val02 = m1.val00 * m2.val02 + m1.val01 * m2.val12 + m1.val02 * m2.val22;
@@ -206,7 +206,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr3x3f Multiply(OpenGL.Mtr3x3f m1, OpenGL.Mtr3x3d m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr3x3f();
-	        m.dqg();
+	        m.Init();
 	        m.val00 = (float)(m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20);
 	        m.val01 = (float)(m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21);
 	        m.val02 = (float)(m1.val00 * m2.val02 + m1.val01 * m2.val12 + m1.val02 * m2.val22);
@@ -226,7 +226,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr3x2f Multiply(OpenGL.Mtr3x3f m1, OpenGL.Mtr3x2d m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr3x2f();
-	        m.dsr();
+	        m.Init();
 	        m.val00 = (float)(m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20);
 	        m.val01 = (float)(m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21);
 	        m.val10 = (float)(m1.val10 * m2.val00 + m1.val11 * m2.val10 + m1.val12 * m2.val20);
@@ -242,7 +242,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr3x4f Multiply(OpenGL.Mtr3x3f m1, OpenGL.Mtr3x4d m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr3x4f();
-	        m.dux();
+	        m.Init();
 	        m.val00 = (float)(m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20);
 	        m.val01 = (float)(m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21);
 	        m.val02 = (float)(m1.val00 * m2.val02 + m1.val01 * m2.val12 + m1.val02 * m2.val22);
@@ -266,7 +266,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr4x4f Multiply(OpenGL.Mtr4x4f m1, OpenGL.Mtr4x4f m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr4x4f();
-	        m.dra();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20 + m1.val03 * m2.val30;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21 + m1.val03 * m2.val31;
 	        m.val02 = m1.val00 * m2.val02 + m1.val01 * m2.val12 + m1.val02 * m2.val22 + m1.val03 * m2.val32;
@@ -294,7 +294,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr4x2f Multiply(OpenGL.Mtr4x4f m1, OpenGL.Mtr4x2f m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr4x2f();
-	        m.due();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20 + m1.val03 * m2.val30;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21 + m1.val03 * m2.val31;
 	        m.val10 = m1.val10 * m2.val00 + m1.val11 * m2.val10 + m1.val12 * m2.val20 + m1.val13 * m2.val30;
@@ -313,7 +313,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr4x3f Multiply(OpenGL.Mtr4x4f m1, OpenGL.Mtr4x3f m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr4x3f();
-	        m.dvu();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20 + m1.val03 * m2.val30;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21 + m1.val03 * m2.val31;
 	        m.val02 = m1.val00 * m2.val02 + m1.val01 * m2.val12 + m1.val02 * m2.val22 + m1.val03 * m2.val32;
@@ -336,7 +336,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr4x4f Multiply(OpenGL.Mtr4x4f m1, OpenGL.Mtr4x4d m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr4x4f();
-	        m.dra();
+	        m.Init();
 	        m.val00 = (float)(m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20 + m1.val03 * m2.val30);
 	        m.val01 = (float)(m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21 + m1.val03 * m2.val31);
 	        m.val02 = (float)(m1.val00 * m2.val02 + m1.val01 * m2.val12 + m1.val02 * m2.val22 + m1.val03 * m2.val32);
@@ -363,7 +363,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr4x2f Multiply(OpenGL.Mtr4x4f m1, OpenGL.Mtr4x2d m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr4x2f();
-	        m.due();
+	        m.Init();
 	        m.val00 = (float)(m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20 + m1.val03 * m2.val30);
 	        m.val01 = (float)(m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21 + m1.val03 * m2.val31);
 	        m.val10 = (float)(m1.val10 * m2.val00 + m1.val11 * m2.val10 + m1.val12 * m2.val20 + m1.val13 * m2.val30);
@@ -382,7 +382,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr4x3f Multiply(OpenGL.Mtr4x4f m1, OpenGL.Mtr4x3d m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr4x3f();
-	        m.dvu();
+	        m.Init();
 	        m.val00 = (float)(m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20 + m1.val03 * m2.val30);
 	        m.val01 = (float)(m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21 + m1.val03 * m2.val31);
 	        m.val02 = (float)(m1.val00 * m2.val02 + m1.val01 * m2.val12 + m1.val02 * m2.val22 + m1.val03 * m2.val32);
@@ -405,7 +405,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr2x3f Multiply(OpenGL.Mtr2x3f m1, OpenGL.Mtr3x3f m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr2x3f();
-	        m.drz();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21;
 	        m.val02 = m1.val00 * m2.val02 + m1.val01 * m2.val12 + m1.val02 * m2.val22;
@@ -422,7 +422,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr2x2f Multiply(OpenGL.Mtr2x3f m1, OpenGL.Mtr3x2f m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr2x2f();
-	        m.dpr();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21;
 	        m.val10 = m1.val10 * m2.val00 + m1.val11 * m2.val10 + m1.val12 * m2.val20;
@@ -436,7 +436,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr2x4f Multiply(OpenGL.Mtr2x3f m1, OpenGL.Mtr3x4f m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr2x4f();
-	        m.dtj();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21;
 	        m.val02 = m1.val00 * m2.val02 + m1.val01 * m2.val12 + m1.val02 * m2.val22;
@@ -454,7 +454,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr2x3f Multiply(OpenGL.Mtr2x3f m1, OpenGL.Mtr3x3d m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr2x3f();
-	        m.drz();
+	        m.Init();
 	        m.val00 = (float)(m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20);
 	        m.val01 = (float)(m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21);
 	        m.val02 = (float)(m1.val00 * m2.val02 + m1.val01 * m2.val12 + m1.val02 * m2.val22);
@@ -470,7 +470,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr2x2f Multiply(OpenGL.Mtr2x3f m1, OpenGL.Mtr3x2d m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr2x2f();
-	        m.dpr();
+	        m.Init();
 	        m.val00 = (float)(m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20);
 	        m.val01 = (float)(m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21);
 	        m.val10 = (float)(m1.val10 * m2.val00 + m1.val11 * m2.val10 + m1.val12 * m2.val20);
@@ -485,7 +485,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr2x4f Multiply(OpenGL.Mtr2x3f m1, OpenGL.Mtr3x4d m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr2x4f();
-	        m.dtj();
+	        m.Init();
 	        m.val00 = (float)(m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20);
 	        m.val01 = (float)(m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21);
 	        m.val02 = (float)(m1.val00 * m2.val02 + m1.val01 * m2.val12 + m1.val02 * m2.val22);
@@ -504,7 +504,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr3x2f Multiply(OpenGL.Mtr3x2f m1, OpenGL.Mtr2x2f m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr3x2f();
-	        m.dsr();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11;
 	        m.val10 = m1.val10 * m2.val00 + m1.val11 * m2.val10;
@@ -522,7 +522,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr3x3f Multiply(OpenGL.Mtr3x2f m1, OpenGL.Mtr2x3f m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr3x3f();
-	        m.dqg();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11;
 	        m.val02 = m1.val00 * m2.val02 + m1.val01 * m2.val12;
@@ -541,7 +541,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr3x4f Multiply(OpenGL.Mtr3x2f m1, OpenGL.Mtr2x4f m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr3x4f();
-	        m.dux();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11;
 	        m.val02 = m1.val00 * m2.val02 + m1.val01 * m2.val12;
@@ -563,7 +563,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr3x2f Multiply(OpenGL.Mtr3x2f m1, OpenGL.Mtr2x2d m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr3x2f();
-	        m.dsr();
+	        m.Init();
 	        m.val00 = (float)(m1.val00 * m2.val00 + m1.val01 * m2.val10);
 	        m.val01 = (float)(m1.val00 * m2.val01 + m1.val01 * m2.val11);
 	        m.val10 = (float)(m1.val10 * m2.val00 + m1.val11 * m2.val10);
@@ -580,7 +580,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr3x3f Multiply(OpenGL.Mtr3x2f m1, OpenGL.Mtr2x3d m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr3x3f();
-	        m.dqg();
+	        m.Init();
 	        m.val00 = (float)(m1.val00 * m2.val00 + m1.val01 * m2.val10);
 	        m.val01 = (float)(m1.val00 * m2.val01 + m1.val01 * m2.val11);
 	        m.val02 = (float)(m1.val00 * m2.val02 + m1.val01 * m2.val12);
@@ -599,7 +599,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr3x4f Multiply(OpenGL.Mtr3x2f m1, OpenGL.Mtr2x4d m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr3x4f();
-	        m.dux();
+	        m.Init();
 	        m.val00 = (float)(m1.val00 * m2.val00 + m1.val01 * m2.val10);
 	        m.val01 = (float)(m1.val00 * m2.val01 + m1.val01 * m2.val11);
 	        m.val02 = (float)(m1.val00 * m2.val02 + m1.val01 * m2.val12);
@@ -622,7 +622,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr2x4f Multiply(OpenGL.Mtr2x4f m1, OpenGL.Mtr4x4f m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr2x4f();
-	        m.dtj();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20 + m1.val03 * m2.val30;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21 + m1.val03 * m2.val31;
 	        m.val02 = m1.val00 * m2.val02 + m1.val01 * m2.val12 + m1.val02 * m2.val22 + m1.val03 * m2.val32;
@@ -640,7 +640,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr2x2f Multiply(OpenGL.Mtr2x4f m1, OpenGL.Mtr4x2f m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr2x2f();
-	        m.dpr();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20 + m1.val03 * m2.val30;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21 + m1.val03 * m2.val31;
 	        m.val10 = m1.val10 * m2.val00 + m1.val11 * m2.val10 + m1.val12 * m2.val20 + m1.val13 * m2.val30;
@@ -654,7 +654,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr2x3f Multiply(OpenGL.Mtr2x4f m1, OpenGL.Mtr4x3f m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr2x3f();
-	        m.drz();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20 + m1.val03 * m2.val30;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21 + m1.val03 * m2.val31;
 	        m.val02 = m1.val00 * m2.val02 + m1.val01 * m2.val12 + m1.val02 * m2.val22 + m1.val03 * m2.val32;
@@ -670,7 +670,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr2x4f Multiply(OpenGL.Mtr2x4f m1, OpenGL.Mtr4x4d m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr2x4f();
-	        m.dtj();
+	        m.Init();
 	        m.val00 = (float)(m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20 + m1.val03 * m2.val30);
 	        m.val01 = (float)(m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21 + m1.val03 * m2.val31);
 	        m.val02 = (float)(m1.val00 * m2.val02 + m1.val01 * m2.val12 + m1.val02 * m2.val22 + m1.val03 * m2.val32);
@@ -689,7 +689,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr2x2f Multiply(OpenGL.Mtr2x4f m1, OpenGL.Mtr4x2d m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr2x2f();
-	        m.dpr();
+	        m.Init();
 	        m.val00 = (float)(m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20 + m1.val03 * m2.val30);
 	        m.val01 = (float)(m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21 + m1.val03 * m2.val31);
 	        m.val10 = (float)(m1.val10 * m2.val00 + m1.val11 * m2.val10 + m1.val12 * m2.val20 + m1.val13 * m2.val30);
@@ -703,7 +703,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr2x3f Multiply(OpenGL.Mtr2x4f m1, OpenGL.Mtr4x3d m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr2x3f();
-	        m.drz();
+	        m.Init();
 	        m.val00 = (float)(m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20 + m1.val03 * m2.val30);
 	        m.val01 = (float)(m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21 + m1.val03 * m2.val31);
 	        m.val02 = (float)(m1.val00 * m2.val02 + m1.val01 * m2.val12 + m1.val02 * m2.val22 + m1.val03 * m2.val32);
@@ -720,7 +720,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr4x2f Multiply(OpenGL.Mtr4x2f m1, OpenGL.Mtr2x2f m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr4x2f();
-	        m.due();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11;
 	        m.val10 = m1.val10 * m2.val00 + m1.val11 * m2.val10;
@@ -738,7 +738,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr4x3f Multiply(OpenGL.Mtr4x2f m1, OpenGL.Mtr2x3f m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr4x3f();
-	        m.dvu();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11;
 	        m.val02 = m1.val00 * m2.val02 + m1.val01 * m2.val12;
@@ -761,7 +761,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr4x4f Multiply(OpenGL.Mtr4x2f m1, OpenGL.Mtr2x4f m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr4x4f();
-	        m.dra();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11;
 	        m.val02 = m1.val00 * m2.val02 + m1.val01 * m2.val12;
@@ -787,7 +787,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr4x2f Multiply(OpenGL.Mtr4x2f m1, OpenGL.Mtr2x2d m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr4x2f();
-	        m.due();
+	        m.Init();
 	        m.val00 = (float)(m1.val00 * m2.val00 + m1.val01 * m2.val10);
 	        m.val01 = (float)(m1.val00 * m2.val01 + m1.val01 * m2.val11);
 	        m.val10 = (float)(m1.val10 * m2.val00 + m1.val11 * m2.val10);
@@ -805,7 +805,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr4x3f Multiply(OpenGL.Mtr4x2f m1, OpenGL.Mtr2x3d m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr4x3f();
-	        m.dvu();
+	        m.Init();
 	        m.val00 = (float)(m1.val00 * m2.val00 + m1.val01 * m2.val10);
 	        m.val01 = (float)(m1.val00 * m2.val01 + m1.val01 * m2.val11);
 	        m.val02 = (float)(m1.val00 * m2.val02 + m1.val01 * m2.val12);
@@ -827,7 +827,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr4x4f Multiply(OpenGL.Mtr4x2f m1, OpenGL.Mtr2x4d m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr4x4f();
-	        m.dra();
+	        m.Init();
 	        m.val00 = (float)(m1.val00 * m2.val00 + m1.val01 * m2.val10);
 	        m.val01 = (float)(m1.val00 * m2.val01 + m1.val01 * m2.val11);
 	        m.val02 = (float)(m1.val00 * m2.val02 + m1.val01 * m2.val12);
@@ -853,7 +853,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr3x4f Multiply(OpenGL.Mtr3x4f m1, OpenGL.Mtr4x4f m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr3x4f();
-	        m.dux();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20 + m1.val03 * m2.val30;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21 + m1.val03 * m2.val31;
 	        m.val02 = m1.val00 * m2.val02 + m1.val01 * m2.val12 + m1.val02 * m2.val22 + m1.val03 * m2.val32;
@@ -875,7 +875,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr3x2f Multiply(OpenGL.Mtr3x4f m1, OpenGL.Mtr4x2f m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr3x2f();
-	        m.dsr();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20 + m1.val03 * m2.val30;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21 + m1.val03 * m2.val31;
 	        m.val10 = m1.val10 * m2.val00 + m1.val11 * m2.val10 + m1.val12 * m2.val20 + m1.val13 * m2.val30;
@@ -891,7 +891,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr3x3f Multiply(OpenGL.Mtr3x4f m1, OpenGL.Mtr4x3f m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr3x3f();
-	        m.dqg();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20 + m1.val03 * m2.val30;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21 + m1.val03 * m2.val31;
 	        m.val02 = m1.val00 * m2.val02 + m1.val01 * m2.val12 + m1.val02 * m2.val22 + m1.val03 * m2.val32;
@@ -910,7 +910,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr3x4f Multiply(OpenGL.Mtr3x4f m1, OpenGL.Mtr4x4d m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr3x4f();
-	        m.dux();
+	        m.Init();
 	        m.val00 = (float)(m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20 + m1.val03 * m2.val30);
 	        m.val01 = (float)(m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21 + m1.val03 * m2.val31);
 	        m.val02 = (float)(m1.val00 * m2.val02 + m1.val01 * m2.val12 + m1.val02 * m2.val22 + m1.val03 * m2.val32);
@@ -932,7 +932,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr3x2f Multiply(OpenGL.Mtr3x4f m1, OpenGL.Mtr4x2d m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr3x2f();
-	        m.dsr();
+	        m.Init();
 	        m.val00 = (float)(m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20 + m1.val03 * m2.val30);
 	        m.val01 = (float)(m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21 + m1.val03 * m2.val31);
 	        m.val10 = (float)(m1.val10 * m2.val00 + m1.val11 * m2.val10 + m1.val12 * m2.val20 + m1.val13 * m2.val30);
@@ -948,7 +948,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr3x3f Multiply(OpenGL.Mtr3x4f m1, OpenGL.Mtr4x3d m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr3x3f();
-	        m.dqg();
+	        m.Init();
 	        m.val00 = (float)(m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20 + m1.val03 * m2.val30);
 	        m.val01 = (float)(m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21 + m1.val03 * m2.val31);
 	        m.val02 = (float)(m1.val00 * m2.val02 + m1.val01 * m2.val12 + m1.val02 * m2.val22 + m1.val03 * m2.val32);
@@ -967,7 +967,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr4x3f Multiply(OpenGL.Mtr4x3f m1, OpenGL.Mtr3x3f m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr4x3f();
-	        m.dvu();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21;
 	        m.val02 = m1.val00 * m2.val02 + m1.val01 * m2.val12 + m1.val02 * m2.val22;
@@ -989,7 +989,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr4x2f Multiply(OpenGL.Mtr4x3f m1, OpenGL.Mtr3x2f m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr4x2f();
-	        m.due();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21;
 	        m.val10 = m1.val10 * m2.val00 + m1.val11 * m2.val10 + m1.val12 * m2.val20;
@@ -1008,7 +1008,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr4x4f Multiply(OpenGL.Mtr4x3f m1, OpenGL.Mtr3x4f m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr4x4f();
-	        m.dra();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21;
 	        m.val02 = m1.val00 * m2.val02 + m1.val01 * m2.val12 + m1.val02 * m2.val22;
@@ -1034,7 +1034,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr4x3f Multiply(OpenGL.Mtr4x3f m1, OpenGL.Mtr3x3d m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr4x3f();
-	        m.dvu();
+	        m.Init();
 	        m.val00 = (float)(m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20);
 	        m.val01 = (float)(m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21);
 	        m.val02 = (float)(m1.val00 * m2.val02 + m1.val01 * m2.val12 + m1.val02 * m2.val22);
@@ -1056,7 +1056,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr4x2f Multiply(OpenGL.Mtr4x3f m1, OpenGL.Mtr3x2d m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr4x2f();
-	        m.due();
+	        m.Init();
 	        m.val00 = (float)(m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20);
 	        m.val01 = (float)(m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21);
 	        m.val10 = (float)(m1.val10 * m2.val00 + m1.val11 * m2.val10 + m1.val12 * m2.val20);
@@ -1075,7 +1075,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr4x4f Multiply(OpenGL.Mtr4x3f m1, OpenGL.Mtr3x4d m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr4x4f();
-	        m.dra();
+	        m.Init();
 	        m.val00 = (float)(m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20);
 	        m.val01 = (float)(m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21);
 	        m.val02 = (float)(m1.val00 * m2.val02 + m1.val01 * m2.val12 + m1.val02 * m2.val22);
@@ -1103,7 +1103,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr2x2d Multiply(OpenGL.Mtr2x2d m1, OpenGL.Mtr2x2f m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr2x2d();
-	        m.dwq();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11;
 	        m.val10 = m1.val10 * m2.val00 + m1.val11 * m2.val10;
@@ -1118,7 +1118,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr2x3d Multiply(OpenGL.Mtr2x2d m1, OpenGL.Mtr2x3f m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr2x3d();
-	        m.dyy();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11;
 	        m.val02 = m1.val00 * m2.val02 + m1.val01 * m2.val12;
@@ -1135,7 +1135,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr2x4d Multiply(OpenGL.Mtr2x2d m1, OpenGL.Mtr2x4f m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr2x4d();
-	        m.eah();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11;
 	        m.val02 = m1.val00 * m2.val02 + m1.val01 * m2.val12;
@@ -1154,7 +1154,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr2x2d Multiply(OpenGL.Mtr2x2d m1, OpenGL.Mtr2x2d m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr2x2d();
-	        m.dwq();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11;
 	        m.val10 = m1.val10 * m2.val00 + m1.val11 * m2.val10;
@@ -1168,7 +1168,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr2x3d Multiply(OpenGL.Mtr2x2d m1, OpenGL.Mtr2x3d m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr2x3d();
-	        m.dyy();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11;
 	        m.val02 = m1.val00 * m2.val02 + m1.val01 * m2.val12;
@@ -1184,7 +1184,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr2x4d Multiply(OpenGL.Mtr2x2d m1, OpenGL.Mtr2x4d m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr2x4d();
-	        m.eah();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11;
 	        m.val02 = m1.val00 * m2.val02 + m1.val01 * m2.val12;
@@ -1203,7 +1203,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr3x3d Multiply(OpenGL.Mtr3x3d m1, OpenGL.Mtr3x3f m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr3x3d();
-	        m.dxf();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21;
 	        m.val02 = m1.val00 * m2.val02 + m1.val01 * m2.val12 + m1.val02 * m2.val22;
@@ -1223,7 +1223,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr3x2d Multiply(OpenGL.Mtr3x3d m1, OpenGL.Mtr3x2f m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr3x2d();
-	        m.dzq();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21;
 	        m.val10 = m1.val10 * m2.val00 + m1.val11 * m2.val10 + m1.val12 * m2.val20;
@@ -1239,7 +1239,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr3x4d Multiply(OpenGL.Mtr3x3d m1, OpenGL.Mtr3x4f m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr3x4d();
-	        m.ebv();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21;
 	        m.val02 = m1.val00 * m2.val02 + m1.val01 * m2.val12 + m1.val02 * m2.val22;
@@ -1262,7 +1262,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr3x3d Multiply(OpenGL.Mtr3x3d m1, OpenGL.Mtr3x3d m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr3x3d();
-	        m.dxf();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21;
 	        m.val02 = m1.val00 * m2.val02 + m1.val01 * m2.val12 + m1.val02 * m2.val22;
@@ -1281,7 +1281,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr3x2d Multiply(OpenGL.Mtr3x3d m1, OpenGL.Mtr3x2d m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr3x2d();
-	        m.dzq();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21;
 	        m.val10 = m1.val10 * m2.val00 + m1.val11 * m2.val10 + m1.val12 * m2.val20;
@@ -1297,7 +1297,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr3x4d Multiply(OpenGL.Mtr3x3d m1, OpenGL.Mtr3x4d m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr3x4d();
-	        m.ebv();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21;
 	        m.val02 = m1.val00 * m2.val02 + m1.val01 * m2.val12 + m1.val02 * m2.val22;
@@ -1320,7 +1320,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr4x4d Multiply(OpenGL.Mtr4x4d m1, OpenGL.Mtr4x4f m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr4x4d();
-	        m.dxz();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20 + m1.val03 * m2.val30;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21 + m1.val03 * m2.val31;
 	        m.val02 = m1.val00 * m2.val02 + m1.val01 * m2.val12 + m1.val02 * m2.val22 + m1.val03 * m2.val32;
@@ -1346,7 +1346,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr4x2d Multiply(OpenGL.Mtr4x4d m1, OpenGL.Mtr4x2f m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr4x2d();
-	        m.ebc();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20 + m1.val03 * m2.val30;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21 + m1.val03 * m2.val31;
 	        m.val10 = m1.val10 * m2.val00 + m1.val11 * m2.val10 + m1.val12 * m2.val20 + m1.val13 * m2.val30;
@@ -1364,7 +1364,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr4x3d Multiply(OpenGL.Mtr4x4d m1, OpenGL.Mtr4x3f m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr4x3d();
-	        m.ecs();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20 + m1.val03 * m2.val30;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21 + m1.val03 * m2.val31;
 	        m.val02 = m1.val00 * m2.val02 + m1.val01 * m2.val12 + m1.val02 * m2.val22 + m1.val03 * m2.val32;
@@ -1387,7 +1387,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr4x4d Multiply(OpenGL.Mtr4x4d m1, OpenGL.Mtr4x4d m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr4x4d();
-	        m.dxz();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20 + m1.val03 * m2.val30;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21 + m1.val03 * m2.val31;
 	        m.val02 = m1.val00 * m2.val02 + m1.val01 * m2.val12 + m1.val02 * m2.val22 + m1.val03 * m2.val32;
@@ -1413,7 +1413,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr4x2d Multiply(OpenGL.Mtr4x4d m1, OpenGL.Mtr4x2d m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr4x2d();
-	        m.ebc();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20 + m1.val03 * m2.val30;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21 + m1.val03 * m2.val31;
 	        m.val10 = m1.val10 * m2.val00 + m1.val11 * m2.val10 + m1.val12 * m2.val20 + m1.val13 * m2.val30;
@@ -1431,7 +1431,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr4x3d Multiply(OpenGL.Mtr4x4d m1, OpenGL.Mtr4x3d m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr4x3d();
-	        m.ecs();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20 + m1.val03 * m2.val30;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21 + m1.val03 * m2.val31;
 	        m.val02 = m1.val00 * m2.val02 + m1.val01 * m2.val12 + m1.val02 * m2.val22 + m1.val03 * m2.val32;
@@ -1453,7 +1453,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr2x3d Multiply(OpenGL.Mtr2x3d m1, OpenGL.Mtr3x3f m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr2x3d();
-	        m.dyy();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21;
 	        m.val02 = m1.val00 * m2.val02 + m1.val01 * m2.val12 + m1.val02 * m2.val22;
@@ -1469,7 +1469,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr2x2d Multiply(OpenGL.Mtr2x3d m1, OpenGL.Mtr3x2f m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr2x2d();
-	        m.dwq();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21;
 	        m.val10 = m1.val10 * m2.val00 + m1.val11 * m2.val10 + m1.val12 * m2.val20;
@@ -1483,7 +1483,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr2x4d Multiply(OpenGL.Mtr2x3d m1, OpenGL.Mtr3x4f m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr2x4d();
-	        m.eah();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21;
 	        m.val02 = m1.val00 * m2.val02 + m1.val01 * m2.val12 + m1.val02 * m2.val22;
@@ -1501,7 +1501,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr2x3d Multiply(OpenGL.Mtr2x3d m1, OpenGL.Mtr3x3d m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr2x3d();
-	        m.dyy();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21;
 	        m.val02 = m1.val00 * m2.val02 + m1.val01 * m2.val12 + m1.val02 * m2.val22;
@@ -1517,7 +1517,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr2x2d Multiply(OpenGL.Mtr2x3d m1, OpenGL.Mtr3x2d m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr2x2d();
-	        m.dwq();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21;
 	        m.val10 = m1.val10 * m2.val00 + m1.val11 * m2.val10 + m1.val12 * m2.val20;
@@ -1531,7 +1531,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr2x4d Multiply(OpenGL.Mtr2x3d m1, OpenGL.Mtr3x4d m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr2x4d();
-	        m.eah();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21;
 	        m.val02 = m1.val00 * m2.val02 + m1.val01 * m2.val12 + m1.val02 * m2.val22;
@@ -1549,7 +1549,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr3x2d Multiply(OpenGL.Mtr3x2d m1, OpenGL.Mtr2x2f m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr3x2d();
-	        m.dzq();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11;
 	        m.val10 = m1.val10 * m2.val00 + m1.val11 * m2.val10;
@@ -1565,7 +1565,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr3x3d Multiply(OpenGL.Mtr3x2d m1, OpenGL.Mtr2x3f m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr3x3d();
-	        m.dxf();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11;
 	        m.val02 = m1.val00 * m2.val02 + m1.val01 * m2.val12;
@@ -1584,7 +1584,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr3x4d Multiply(OpenGL.Mtr3x2d m1, OpenGL.Mtr2x4f m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr3x4d();
-	        m.ebv();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11;
 	        m.val02 = m1.val00 * m2.val02 + m1.val01 * m2.val12;
@@ -1606,7 +1606,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr3x2d Multiply(OpenGL.Mtr3x2d m1, OpenGL.Mtr2x2d m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr3x2d();
-	        m.dzq();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11;
 	        m.val10 = m1.val10 * m2.val00 + m1.val11 * m2.val10;
@@ -1622,7 +1622,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr3x3d Multiply(OpenGL.Mtr3x2d m1, OpenGL.Mtr2x3d m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr3x3d();
-	        m.dxf();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11;
 	        m.val02 = m1.val00 * m2.val02 + m1.val01 * m2.val12;
@@ -1641,7 +1641,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr3x4d Multiply(OpenGL.Mtr3x2d m1, OpenGL.Mtr2x4d m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr3x4d();
-	        m.ebv();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11;
 	        m.val02 = m1.val00 * m2.val02 + m1.val01 * m2.val12;
@@ -1663,7 +1663,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr2x4d Multiply(OpenGL.Mtr2x4d m1, OpenGL.Mtr4x4f m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr2x4d();
-	        m.eah();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20 + m1.val03 * m2.val30;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21 + m1.val03 * m2.val31;
 	        m.val02 = m1.val00 * m2.val02 + m1.val01 * m2.val12 + m1.val02 * m2.val22 + m1.val03 * m2.val32;
@@ -1681,7 +1681,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr2x2d Multiply(OpenGL.Mtr2x4d m1, OpenGL.Mtr4x2f m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr2x2d();
-	        m.dwq();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20 + m1.val03 * m2.val30;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21 + m1.val03 * m2.val31;
 	        m.val10 = m1.val10 * m2.val00 + m1.val11 * m2.val10 + m1.val12 * m2.val20 + m1.val13 * m2.val30;
@@ -1695,7 +1695,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr2x3d Multiply(OpenGL.Mtr2x4d m1, OpenGL.Mtr4x3f m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr2x3d();
-	        m.dyy();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20 + m1.val03 * m2.val30;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21 + m1.val03 * m2.val31;
 	        m.val02 = m1.val00 * m2.val02 + m1.val01 * m2.val12 + m1.val02 * m2.val22 + m1.val03 * m2.val32;
@@ -1711,7 +1711,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr2x4d Multiply(OpenGL.Mtr2x4d m1, OpenGL.Mtr4x4d m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr2x4d();
-	        m.eah();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20 + m1.val03 * m2.val30;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21 + m1.val03 * m2.val31;
 	        m.val02 = m1.val00 * m2.val02 + m1.val01 * m2.val12 + m1.val02 * m2.val22 + m1.val03 * m2.val32;
@@ -1729,7 +1729,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr2x2d Multiply(OpenGL.Mtr2x4d m1, OpenGL.Mtr4x2d m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr2x2d();
-	        m.dwq();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20 + m1.val03 * m2.val30;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21 + m1.val03 * m2.val31;
 	        m.val10 = m1.val10 * m2.val00 + m1.val11 * m2.val10 + m1.val12 * m2.val20 + m1.val13 * m2.val30;
@@ -1743,7 +1743,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr2x3d Multiply(OpenGL.Mtr2x4d m1, OpenGL.Mtr4x3d m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr2x3d();
-	        m.dyy();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20 + m1.val03 * m2.val30;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21 + m1.val03 * m2.val31;
 	        m.val02 = m1.val00 * m2.val02 + m1.val01 * m2.val12 + m1.val02 * m2.val22 + m1.val03 * m2.val32;
@@ -1759,7 +1759,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr4x2d Multiply(OpenGL.Mtr4x2d m1, OpenGL.Mtr2x2f m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr4x2d();
-	        m.ebc();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11;
 	        m.val10 = m1.val10 * m2.val00 + m1.val11 * m2.val10;
@@ -1777,7 +1777,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr4x3d Multiply(OpenGL.Mtr4x2d m1, OpenGL.Mtr2x3f m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr4x3d();
-	        m.ecs();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11;
 	        m.val02 = m1.val00 * m2.val02 + m1.val01 * m2.val12;
@@ -1799,7 +1799,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr4x4d Multiply(OpenGL.Mtr4x2d m1, OpenGL.Mtr2x4f m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr4x4d();
-	        m.dxz();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11;
 	        m.val02 = m1.val00 * m2.val02 + m1.val01 * m2.val12;
@@ -1825,7 +1825,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr4x2d Multiply(OpenGL.Mtr4x2d m1, OpenGL.Mtr2x2d m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr4x2d();
-	        m.ebc();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11;
 	        m.val10 = m1.val10 * m2.val00 + m1.val11 * m2.val10;
@@ -1843,7 +1843,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr4x3d Multiply(OpenGL.Mtr4x2d m1, OpenGL.Mtr2x3d m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr4x3d();
-	        m.ecs();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11;
 	        m.val02 = m1.val00 * m2.val02 + m1.val01 * m2.val12;
@@ -1865,7 +1865,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr4x4d Multiply(OpenGL.Mtr4x2d m1, OpenGL.Mtr2x4d m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr4x4d();
-	        m.dxz();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11;
 	        m.val02 = m1.val00 * m2.val02 + m1.val01 * m2.val12;
@@ -1891,7 +1891,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr3x4d Multiply(OpenGL.Mtr3x4d m1, OpenGL.Mtr4x4f m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr3x4d();
-	        m.ebv();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20 + m1.val03 * m2.val30;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21 + m1.val03 * m2.val31;
 	        m.val02 = m1.val00 * m2.val02 + m1.val01 * m2.val12 + m1.val02 * m2.val22 + m1.val03 * m2.val32;
@@ -1913,7 +1913,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr3x2d Multiply(OpenGL.Mtr3x4d m1, OpenGL.Mtr4x2f m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr3x2d();
-	        m.dzq();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20 + m1.val03 * m2.val30;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21 + m1.val03 * m2.val31;
 	        m.val10 = m1.val10 * m2.val00 + m1.val11 * m2.val10 + m1.val12 * m2.val20 + m1.val13 * m2.val30;
@@ -1929,7 +1929,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr3x3d Multiply(OpenGL.Mtr3x4d m1, OpenGL.Mtr4x3f m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr3x3d();
-	        m.dxf();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20 + m1.val03 * m2.val30;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21 + m1.val03 * m2.val31;
 	        m.val02 = m1.val00 * m2.val02 + m1.val01 * m2.val12 + m1.val02 * m2.val22 + m1.val03 * m2.val32;
@@ -1948,7 +1948,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr3x4d Multiply(OpenGL.Mtr3x4d m1, OpenGL.Mtr4x4d m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr3x4d();
-	        m.ebv();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20 + m1.val03 * m2.val30;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21 + m1.val03 * m2.val31;
 	        m.val02 = m1.val00 * m2.val02 + m1.val01 * m2.val12 + m1.val02 * m2.val22 + m1.val03 * m2.val32;
@@ -1970,7 +1970,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr3x2d Multiply(OpenGL.Mtr3x4d m1, OpenGL.Mtr4x2d m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr3x2d();
-	        m.dzq();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20 + m1.val03 * m2.val30;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21 + m1.val03 * m2.val31;
 	        m.val10 = m1.val10 * m2.val00 + m1.val11 * m2.val10 + m1.val12 * m2.val20 + m1.val13 * m2.val30;
@@ -1986,7 +1986,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr3x3d Multiply(OpenGL.Mtr3x4d m1, OpenGL.Mtr4x3d m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr3x3d();
-	        m.dxf();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20 + m1.val03 * m2.val30;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21 + m1.val03 * m2.val31;
 	        m.val02 = m1.val00 * m2.val02 + m1.val01 * m2.val12 + m1.val02 * m2.val22 + m1.val03 * m2.val32;
@@ -2005,7 +2005,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr4x3d Multiply(OpenGL.Mtr4x3d m1, OpenGL.Mtr3x3f m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr4x3d();
-	        m.ecs();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21;
 	        m.val02 = m1.val00 * m2.val02 + m1.val01 * m2.val12 + m1.val02 * m2.val22;
@@ -2027,7 +2027,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr4x2d Multiply(OpenGL.Mtr4x3d m1, OpenGL.Mtr3x2f m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr4x2d();
-	        m.ebc();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21;
 	        m.val10 = m1.val10 * m2.val00 + m1.val11 * m2.val10 + m1.val12 * m2.val20;
@@ -2045,7 +2045,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr4x4d Multiply(OpenGL.Mtr4x3d m1, OpenGL.Mtr3x4f m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr4x4d();
-	        m.dxz();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21;
 	        m.val02 = m1.val00 * m2.val02 + m1.val01 * m2.val12 + m1.val02 * m2.val22;
@@ -2071,7 +2071,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr4x3d Multiply(OpenGL.Mtr4x3d m1, OpenGL.Mtr3x3d m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr4x3d();
-	        m.ecs();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21;
 	        m.val02 = m1.val00 * m2.val02 + m1.val01 * m2.val12 + m1.val02 * m2.val22;
@@ -2093,7 +2093,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr4x2d Multiply(OpenGL.Mtr4x3d m1, OpenGL.Mtr3x2d m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr4x2d();
-	        m.ebc();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21;
 	        m.val10 = m1.val10 * m2.val00 + m1.val11 * m2.val10 + m1.val12 * m2.val20;
@@ -2111,7 +2111,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr4x4d Multiply(OpenGL.Mtr4x3d m1, OpenGL.Mtr3x4d m2)// перемножение матриц
         {
 	        var m = new OpenGL.Mtr4x4d();
-	        m.dxz();
+	        m.Init();
 	        m.val00 = m1.val00 * m2.val00 + m1.val01 * m2.val10 + m1.val02 * m2.val20;
 	        m.val01 = m1.val00 * m2.val01 + m1.val01 * m2.val11 + m1.val02 * m2.val21;
 	        m.val02 = m1.val00 * m2.val02 + m1.val01 * m2.val12 + m1.val02 * m2.val22;
@@ -2138,7 +2138,7 @@ namespace OpenGL_implementation______
 	        // The 2x2 transpose swaps val01 and val10 and keeps the diagonal, so [[1,2],[3,4]]
 	        // becomes [[1,3],[2,4]]. Applying it twice returns the original values.
 	        var m = new OpenGL.Mtr2x2f();
-	        m.dpr();
+	        m.Init();
 	        // The arguments list self column by column, so this relies on the constructor taking
 	        // its elements row by row. If the constructor filled columns instead, these arguments
 	        // would reproduce self unchanged.
@@ -2153,7 +2153,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr3x3f Transpose(OpenGL.Mtr3x3f self)
         {
 	        var m = new OpenGL.Mtr3x3f();
-	        m.dqg();
+	        m.Init();
 	        // The arguments again run column by column of self, and the diagonal elements val00,
 	        // val11 and val22 keep their places.
 	        m = new OpenGL.Mtr3x3f(self.val00, self.val10, self.val20, self.val01, self.val11, self.val21, self.val02, self.val12, self.val22);
@@ -2167,7 +2167,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr4x4f Transpose(OpenGL.Mtr4x4f self)
         {
 	        var m = new OpenGL.Mtr4x4f();
-	        m.dra();
+	        m.Init();
 	        // Sixteen arguments give the four columns of self in turn. The element order must
 	        // match row-by-row filling of the result.
 	        m = new OpenGL.Mtr4x4f(self.val00, self.val10, self.val20, self.val30,
@@ -2184,7 +2184,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr3x2f Transpose(OpenGL.Mtr2x3f self)
         {
 	        var m = new OpenGL.Mtr3x2f();
-	        m.dsr();
+	        m.Init();
 	        // The six arguments fill the result rows with the pairs (val00, val10), (val01, val11)
 	        // and (val02, val12) of self.
 	        m = new OpenGL.Mtr3x2f(self.val00, self.val10, self.val01, self.val11, self.val02, self.val12);
@@ -2198,7 +2198,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr2x3f Transpose(OpenGL.Mtr3x2f self)
         {
 	        var m = new OpenGL.Mtr2x3f();
-	        m.drz();
+	        m.Init();
 	        m = new OpenGL.Mtr2x3f(self.val00, self.val10, self.val20, self.val01, self.val11, self.val21);
 	        return m;
         }
@@ -2209,7 +2209,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr4x2f Transpose(OpenGL.Mtr2x4f self)
         {
 	        var m = new OpenGL.Mtr4x2f();
-	        m.due();
+	        m.Init();
 	        m = new OpenGL.Mtr4x2f(self.val00, self.val10, self.val01, self.val11,
 		        self.val02, self.val12, self.val03, self.val13);
 	        return m;
@@ -2221,7 +2221,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr2x4f Transpose(OpenGL.Mtr4x2f self)
         {
 	        var m = new OpenGL.Mtr2x4f();
-	        m.dtj();
+	        m.Init();
 	        m = new OpenGL.Mtr2x4f(self.val00, self.val10, self.val20, self.val30,
 		        self.val01, self.val11, self.val21, self.val31);
 	        return m;
@@ -2234,7 +2234,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr4x3f Transpose(OpenGL.Mtr3x4f self)
         {
 	        var m = new OpenGL.Mtr4x3f();
-	        m.dvu();
+	        m.Init();
 	        m = new OpenGL.Mtr4x3f(self.val00, self.val10, self.val20, self.val01, self.val11, self.val21,
 		        self.val02, self.val12, self.val22, self.val03, self.val13, self.val23);
 	        return m;
@@ -2246,7 +2246,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr3x4f Transpose(OpenGL.Mtr4x3f self)
         {
 	        var m = new OpenGL.Mtr3x4f();
-	        m.dux();
+	        m.Init();
 	        m = new OpenGL.Mtr3x4f(self.val00, self.val10, self.val20, self.val30,
 		        self.val01, self.val11, self.val21, self.val31,
 		        self.val02, self.val12, self.val22, self.val32);
@@ -2260,7 +2260,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr2x2d Transpose(OpenGL.Mtr2x2d self)
         {
 	        var m = new OpenGL.Mtr2x2d();
-	        m.dwq();
+	        m.Init();
 	        m = new OpenGL.Mtr2x2d(self.val00, self.val10, self.val01, self.val11);
 	        return m;
         }
@@ -2271,7 +2271,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr3x3d Transpose(OpenGL.Mtr3x3d self)
         {
 	        var m = new OpenGL.Mtr3x3d();
-	        m.dxf();
+	        m.Init();
 	        m = new OpenGL.Mtr3x3d(self.val00, self.val10, self.val20, self.val01, self.val11, self.val21, self.val02, self.val12, self.val22);
 	        return m;
         }
@@ -2282,7 +2282,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr4x4d Transpose(OpenGL.Mtr4x4d self)
         {
 	        var m = new OpenGL.Mtr4x4d();
-	        m.dxz();
+	        m.Init();
 	        m = new OpenGL.Mtr4x4d(self.val00, self.val10, self.val20, self.val30,
 		        self.val01, self.val11, self.val21, self.val31,
 		        self.val02, self.val12, self.val22, self.val32,
@@ -2296,7 +2296,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr3x2d Transpose(OpenGL.Mtr2x3d self)
         {
 	        var m = new OpenGL.Mtr3x2d();
-	        m.dzq();
+	        m.Init();
 	        m = new OpenGL.Mtr3x2d(self.val00, self.val10, self.val01, self.val11, self.val02, self.val12);
 	        return m;
         }
@@ -2307,7 +2307,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr2x3d Transpose(OpenGL.Mtr3x2d self)
         {
 	        var m = new OpenGL.Mtr2x3d();
-	        m.dyy();
+	        m.Init();
 	        m = new OpenGL.Mtr2x3d(self.val00, self.val10, self.val20, self.val01, self.val11, self.val21);
 	        return m;
         }
@@ -2318,7 +2318,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr4x2d Transpose(OpenGL.Mtr2x4d self)
         {
 	        var m = new OpenGL.Mtr4x2d();
-	        m.ebc();
+	        m.Init();
 	        m = new OpenGL.Mtr4x2d(self.val00, self.val10, self.val01, self.val11,
 		        self.val02, self.val12, self.val03, self.val13);
 	        return m;
@@ -2330,7 +2330,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr2x4d Transpose(OpenGL.Mtr4x2d self)
         {
 	        var m = new OpenGL.Mtr2x4d();
-	        m.eah();
+	        m.Init();
 	        m = new OpenGL.Mtr2x4d(self.val00, self.val10, self.val20, self.val30,
 		        self.val01, self.val11, self.val21, self.val31);
 	        return m;
@@ -2343,7 +2343,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr4x3d Transpose(OpenGL.Mtr3x4d self)
         {
 	        var m = new OpenGL.Mtr4x3d();
-	        m.ecs();
+	        m.Init();
 	        m = new OpenGL.Mtr4x3d(self.val00, self.val10, self.val20, self.val01, self.val11, self.val21,
 		        self.val02, self.val12, self.val22, self.val03, self.val13, self.val23);
 	        return m;
@@ -2355,7 +2355,7 @@ namespace OpenGL_implementation______
         public static OpenGL.Mtr3x4d Transpose(OpenGL.Mtr4x3d self)
         {
 	        var m = new OpenGL.Mtr3x4d();
-	        m.ebv();
+	        m.Init();
 	        m = new OpenGL.Mtr3x4d(self.val00, self.val10, self.val20, self.val30,
 		        self.val01, self.val11, self.val21, self.val31,
 		        self.val02, self.val12, self.val22, self.val32);
