@@ -6,8 +6,8 @@ namespace OpenGL
 	public struct PixelFormatFlagsGDI
 	{
 		public uint val;
-		public void dgi() { }
-		public PixelFormatFlagsGDI(uint val) : this() { dgi(); this.val = val; }
+		public void Init() { }
+		public PixelFormatFlagsGDI(uint val) : this() { Init(); this.val = val; }
 		public static bool operator ==(PixelFormatFlagsGDI a, PixelFormatFlagsGDI b) { return a.val == b.val; }
 		public static bool operator !=(PixelFormatFlagsGDI a, PixelFormatFlagsGDI b) { return a.val != b.val; }
 	}
@@ -18,8 +18,8 @@ namespace OpenGL
 	public struct PixelDataTypeGDI
 	{
 		public byte val;
-		public void dgf() { }
-		public PixelDataTypeGDI(byte val) : this() { dgf(); this.val = val; }
+		public void Init() { }
+		public PixelDataTypeGDI(byte val) : this() { Init(); this.val = val; }
 		public static bool operator ==(PixelDataTypeGDI a, PixelDataTypeGDI b) { return a.val == b.val; }
 		public static bool operator !=(PixelDataTypeGDI a, PixelDataTypeGDI b) { return a.val != b.val; }
 	}

@@ -69,7 +69,7 @@ namespace OpenGL
         /// The constructor calls this first, and then its arguments overwrite dwFlags and
         /// iPixelType. After construction, only nSize and nVersion keep the values set here.
         /// </summary>
-        public void SetDefaults() { nSize = (ushort)Marshal.SizeOf(typeof(GDI_PixelFormatDescriptor)); nVersion = 1; dwFlags.dgi(); iPixelType.dgf(); }
+        public void SetDefaults() { nSize = (ushort)Marshal.SizeOf(typeof(GDI_PixelFormatDescriptor)); nVersion = 1; dwFlags.Init(); iPixelType.Init(); }
         public void Complete() { }
         public GDI_PixelFormatDescriptor(PixelFormatFlagsGDI t1, PixelDataTypeGDI t2, byte t3, byte t4, byte t5, byte t6, byte t7, byte t8, byte t9, byte t10, byte t11, byte t12, byte t13, byte t14, byte t15, byte t16, byte t17, byte t18, byte t19, byte t20, byte t21, uint t22, uint t23, uint t24) : this() { SetDefaults(); dwFlags = t1; iPixelType = t2; cColorBits = t3; cRedBits = t4; cRedShift = t5; cGreenBits = t6; cGreenShift = t7; cBlueBits = t8; cBlueShift = t9; cAlphaBits = t10; cAlphaShift = t11; cAccumBits = t12; cAccumRedBits = t13; cAccumGreenBits = t14; cAccumBlueBits = t15; cAccumAlphaBits = t16; cDepthBits = t17; cStencilBits = t18; cAuxBuffers = t19; iLayerType = t20; bLayersSize = t21; dwLayerMask = t22; dwVisibleMask = t23; dwDamageMask = t24; }
         /// <summary>
