@@ -17,14 +17,14 @@ namespace OpenGL {
 		/// 0, which no named capability uses.
 		/// </summary>
 		public uint val;
-		public void chc() {}
-		public void chd() {}
+		public void Ctor() {}
+		public void Dtor() {}
 		/// <summary>
 		/// The no-op call comes after the field assignment. A struct constructor must assign every
 		/// field before it calls an instance method, so any field added later must also be assigned
 		/// before the call.
 		/// </summary>
-		public EnableCap(uint val) { this.val = val; this.chc(); }
+		public EnableCap(uint val) { this.val = val; this.Ctor(); }
 		
 		
 		

@@ -13,13 +13,13 @@ namespace OpenGL {
 		/// Raw error value. It defaults to 0, which matches NO_ERROR.
 		/// </summary>
 		public uint val;
-		public void chf() {}
-		public void chg() {}
+		public void Ctor() {}
+		public void Dtor() {}
 		/// <summary>
 		/// The no-op call follows the assignment; see the ordering rule on the EnableCap
 		/// constructor.
 		/// </summary>
-		public ErrorCode(uint val) { this.val = val; this.chf(); }
+		public ErrorCode(uint val) { this.val = val; this.Ctor(); }
 		
 		
 		
