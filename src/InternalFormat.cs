@@ -728,7 +728,7 @@ namespace OpenGL
             // "InternalFormat[FF]" and 32853 becomes "InternalFormat[8055]". Zero is special-cased
             // to "NONE" rather than printed as "0".
             if (field == null)
-                result = String.Format("InternalFormat[{0}]", val != (uint)0 ? val.ToString("X") : "NONE");
+                result = String.Format("InternalFormat[{0}]", val != 0 ? val.ToString("X") : "NONE");
             else
                 result = field.Name.Substring(1);
 
